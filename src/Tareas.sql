@@ -1,0 +1,11 @@
+CREATE TABLE Tareas (
+	TareaId SMALLINT NOT NULL PRIMARY KEY,
+	TareaNombre VARCHAR(40) NOT NULL,
+	TareaDescripcion VARCHAR(250) NOT NULL,
+	TareaObjeto VARCHAR(40) NOT NULL,
+	TareaModo VARCHAR(3) NOT NULL,
+	TareaMenu BIT NOT NULL,
+	TareaMenuLink VARCHAR(40) NOT NULL,
+	TareaPosicion SMALLINT NOT NULL,
+	TareaPadreId SMALLINT NOT NULL
+);

@@ -22,11 +22,17 @@ public class aprciniciartareasTests : IDisposable
 		File.Delete( file ) ;
 	}
 
+	private SqliteConnection connect( )
+	{
+		SqliteConnection connection = new SqliteConnection( "Data Source=" + file + ";Pooling=False" ) ;
+		connection.Open( ) ;
+		return connection ;
+	}
+
 	private void sql( string text )
 	{
-		using ( SqliteConnection connection = new SqliteConnection( "Data Source=" + file + ";Pooling=False" ) )
+		using ( SqliteConnection connection = connect( ) )
 		{
-			connection.Open( ) ;
 			using ( SqliteCommand cmd = connection.CreateCommand( ) )
 			{
 				cmd.CommandText = text ;
@@ -43,9 +49,8 @@ public class aprciniciartareasTests : IDisposable
 	private List<string> rows( )
 	{
 		List<string> result = new List<string>( ) ;
-		using ( SqliteConnection connection = new SqliteConnection( "Data Source=" + file + ";Pooling=False" ) )
+		using ( SqliteConnection connection = connect( ) )
 		{
-			connection.Open( ) ;
 			using ( SqliteCommand cmd = connection.CreateCommand( ) )
 			{
 				cmd.CommandText = "SELECT TareaId, TareaNombre, TareaDescripcion, TareaObjeto, TareaModo, TareaMenu, TareaMenuLink, TareaPosicion, TareaPadreId FROM Tareas ORDER BY TareaId" ;

@@ -13,7 +13,7 @@ namespace GeneXus.Data.NTier {
 		                 Object[] buf ) ;
 	}
 
-	// The real base holds what the stand-in does not need; it is kept so that helpers derive from it.
+	// Empty: helpers derive from it, and the stand-in needs nothing in it.
 	public abstract class DataStoreHelperBase
 	{
 	}
@@ -24,8 +24,8 @@ namespace GeneXus.Data.NTier {
 		// Each entry is { "@name", SqlDbType, length, decimals }, in the order that the values come.
 		public readonly Object[] Parameters ;
 
-		// A SELECT. The flags and the count after the statement tune the real runtime's fetching and
-		// locking; the stand-in reads one row at a time under its write transaction and needs none of them.
+		// A SELECT. The flags and the count after the statement are taken as the helper passes them;
+		// the stand-in reads one row at a time under its write transaction and uses none of them.
 		public CursorDef( string name ,
 		                  string statement ,
 		                  bool option1 ,
